@@ -1,0 +1,1 @@
+MembersService.Start(args).WaitForShutdown();
