@@ -46,7 +46,7 @@ public class MembersService : ICOGWAMembers {
         var json = File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "lookups.json"));
         builder.Services.AddSingleton<ICOGWAMembers>(JsonSerializer.Deserialize<MembersService>(json, new JsonSerializerOptions { IncludeFields = true }));
         var app = builder.Build();
-        ((IApplicationBuilder)app).UseSoapEndpoint<ICOGWAMembers>("/Members.svc", new SoapEncoderOptions());
+        app.UseSoapEndpoint<ICOGWAMembers>("/Members.svc", new SoapEncoderOptions());
         app.Start();
         return app;
     }
